@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace OpenBabel {
+
+  /// <summary>
+  /// Opaque handle to a native quad of atom pointers. It has no managed members.
+  /// </summary>
+  public class SWIGTYPE_p_OpenBabel__quadT_OpenBabel__OBAtom_p_OpenBabel__OBAtom_p_OpenBabel__OBAtom_p_OpenBabel__OBAtom_p_t {
+    private HandleRef swigCPtr;
+
+    internal static HandleRef getCPtr(SWIGTYPE_p_OpenBabel__quadT_OpenBabel__OBAtom_p_OpenBabel__OBAtom_p_OpenBabel__OBAtom_p_OpenBabel__OBAtom_p_t obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+  }
+
+}
