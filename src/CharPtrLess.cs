@@ -7,10 +7,15 @@ namespace OpenBabel {
     private HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
+    internal CharPtrLess(IntPtr cPtr, bool cMemoryOwn) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
     /// <summary>
     /// Passes true so this wrapper owns the native object it has just created.
     /// </summary>
-    public CharPtrLess() : this(openbabelcsharpPINVOKE.new_CharPtrLess(), true) {
+    public CharPtrLess() : this(openbabel_csharpPINVOKE.new_CharPtrLess(), true) {
     }
 
     internal static HandleRef getCPtr(CharPtrLess obj) {
@@ -22,6 +27,19 @@ namespace OpenBabel {
     /// </summary>
     ~CharPtrLess() {
       Dispose();
+    }
+
+    public virtual void Dispose() {
+      lock(this) {
+        if(swigCPtr.Handle != IntPtr.Zero) {
+          if(swigCMemOwn) {
+            swigCMemOwn = false;
+            openbabel_csharpPINVOKE.delete_CharPtrLess(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+        GC.SuppressFinalize(this);
+      }
     }
 
   }

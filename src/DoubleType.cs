@@ -7,10 +7,15 @@ namespace OpenBabel {
     private HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
+    internal DoubleType(IntPtr cPtr, bool cMemoryOwn) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
     /// <summary>
     /// The wrapper owns the native object created here.
     /// </summary>
-    public DoubleType() : this(openbabelcsharpPINVOKE.new_DoubleType(), true) {
+    public DoubleType() : this(openbabel_csharpPINVOKE.new_DoubleType(), true) {
     }
 
     internal static HandleRef getCPtr(DoubleType obj) {
@@ -21,26 +26,39 @@ namespace OpenBabel {
       Dispose();
     }
 
+    public virtual void Dispose() {
+      lock(this) {
+        if(swigCPtr.Handle != IntPtr.Zero) {
+          if(swigCMemOwn) {
+            swigCMemOwn = false;
+            openbabel_csharpPINVOKE.delete_DoubleType(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+        GC.SuppressFinalize(this);
+      }
+    }
+
     /// <summary>
     /// Every get and set is its own native call. Nothing is cached, so hi and lo are read and
     /// written independently.
     /// </summary>
     public uint hi {
       set {
-        openbabelcsharpPINVOKE.DoubleType_hi_set(swigCPtr, value);
+        openbabel_csharpPINVOKE.DoubleType_hi_set(swigCPtr, value);
       } 
       get {
-        uint ret = openbabelcsharpPINVOKE.DoubleType_hi_get(swigCPtr);
+        uint ret = openbabel_csharpPINVOKE.DoubleType_hi_get(swigCPtr);
         return ret;
       } 
     }
 
     public uint lo {
       set {
-        openbabelcsharpPINVOKE.DoubleType_lo_set(swigCPtr, value);
+        openbabel_csharpPINVOKE.DoubleType_lo_set(swigCPtr, value);
       } 
       get {
-        uint ret = openbabelcsharpPINVOKE.DoubleType_lo_get(swigCPtr);
+        uint ret = openbabel_csharpPINVOKE.DoubleType_lo_get(swigCPtr);
         return ret;
       } 
     }

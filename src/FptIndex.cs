@@ -7,10 +7,15 @@ namespace OpenBabel {
     private HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
+    internal FptIndex(IntPtr cPtr, bool cMemoryOwn) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
     /// <summary>
     /// Passes true, so this wrapper owns the new native index.
     /// </summary>
-    public FptIndex() : this(openbabelcsharpPINVOKE.new_FptIndex(), true) {
+    public FptIndex() : this(openbabel_csharpPINVOKE.new_FptIndex(), true) {
     }
 
     internal static HandleRef getCPtr(FptIndex obj) {
@@ -21,6 +26,19 @@ namespace OpenBabel {
       Dispose();
     }
 
+    public virtual void Dispose() {
+      lock(this) {
+        if(swigCPtr.Handle != IntPtr.Zero) {
+          if(swigCMemOwn) {
+            swigCMemOwn = false;
+            openbabel_csharpPINVOKE.delete_FptIndex(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+        GC.SuppressFinalize(this);
+      }
+    }
+
     /// <summary>
     /// Getters wrap the native member without ownership, so the returned wrapper never frees it.
     /// Keep this FptIndex alive while using that wrapper.
@@ -28,10 +46,10 @@ namespace OpenBabel {
     public FptIndexHeader header {
       set {
         // A null value reaches native code as a zero pointer.
-        openbabelcsharpPINVOKE.FptIndex_header_set(swigCPtr, FptIndexHeader.getCPtr(value));
+        openbabel_csharpPINVOKE.FptIndex_header_set(swigCPtr, FptIndexHeader.getCPtr(value));
       } 
       get {
-        IntPtr cPtr = openbabelcsharpPINVOKE.FptIndex_header_get(swigCPtr);
+        IntPtr cPtr = openbabel_csharpPINVOKE.FptIndex_header_get(swigCPtr);
         FptIndexHeader ret = (cPtr == IntPtr.Zero) ? null : new FptIndexHeader(cPtr, false);
         return ret;
       } 
@@ -40,13 +58,13 @@ namespace OpenBabel {
     /// <summary>
     /// Same non-owning rule as header. A zero pointer from native code becomes null.
     /// </summary>
-    public vectorUnsignedInt fptdata {
+    public VectorUInt fptdata {
       set {
-        openbabelcsharpPINVOKE.FptIndex_fptdata_set(swigCPtr, vectorUnsignedInt.getCPtr(value));
+        openbabel_csharpPINVOKE.FptIndex_fptdata_set(swigCPtr, VectorUInt.getCPtr(value));
       } 
       get {
-        IntPtr cPtr = openbabelcsharpPINVOKE.FptIndex_fptdata_get(swigCPtr);
-        vectorUnsignedInt ret = (cPtr == IntPtr.Zero) ? null : new vectorUnsignedInt(cPtr, false);
+        IntPtr cPtr = openbabel_csharpPINVOKE.FptIndex_fptdata_get(swigCPtr);
+        VectorUInt ret = (cPtr == IntPtr.Zero) ? null : new VectorUInt(cPtr, false);
         return ret;
       } 
     }
@@ -54,13 +72,13 @@ namespace OpenBabel {
     /// <summary>
     /// Non-owning wrapper, like fptdata. It must not outlive this index.
     /// </summary>
-    public vectorUnsignedInt seekdata {
+    public VectorUInt seekdata {
       set {
-        openbabelcsharpPINVOKE.FptIndex_seekdata_set(swigCPtr, vectorUnsignedInt.getCPtr(value));
+        openbabel_csharpPINVOKE.FptIndex_seekdata_set(swigCPtr, VectorUInt.getCPtr(value));
       } 
       get {
-        IntPtr cPtr = openbabelcsharpPINVOKE.FptIndex_seekdata_get(swigCPtr);
-        vectorUnsignedInt ret = (cPtr == IntPtr.Zero) ? null : new vectorUnsignedInt(cPtr, false);
+        IntPtr cPtr = openbabel_csharpPINVOKE.FptIndex_seekdata_get(swigCPtr);
+        VectorUInt ret = (cPtr == IntPtr.Zero) ? null : new VectorUInt(cPtr, false);
         return ret;
       } 
     }
@@ -69,7 +87,7 @@ namespace OpenBabel {
     /// The stream is passed as an opaque handle. The result is the native success flag.
     /// </summary>
     public bool Read(SWIGTYPE_p_std__istream pIndexstream) {
-      bool ret = openbabelcsharpPINVOKE.FptIndex_Read(swigCPtr, SWIGTYPE_p_std__istream.getCPtr(pIndexstream));
+      bool ret = openbabel_csharpPINVOKE.FptIndex_Read(swigCPtr, SWIGTYPE_p_std__istream.getCPtr(pIndexstream));
       return ret;
     }
 
@@ -78,7 +96,7 @@ namespace OpenBabel {
     /// wrapper.
     /// </summary>
     public OBFingerprint CheckFP() {
-      IntPtr cPtr = openbabelcsharpPINVOKE.FptIndex_CheckFP(swigCPtr);
+      IntPtr cPtr = openbabel_csharpPINVOKE.FptIndex_CheckFP(swigCPtr);
       OBFingerprint ret = (cPtr == IntPtr.Zero) ? null : new OBFingerprint(cPtr, false);
       return ret;
     }

@@ -7,10 +7,15 @@ namespace OpenBabel {
     private HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
+    internal OBRingSearch(IntPtr cPtr, bool cMemoryOwn) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
     /// <summary>
     /// This wrapper owns the native ring search created here.
     /// </summary>
-    public OBRingSearch() : this(openbabelcsharpPINVOKE.new_OBRingSearch(), true) {
+    public OBRingSearch() : this(openbabel_csharpPINVOKE.new_OBRingSearch(), true) {
     }
 
     internal static HandleRef getCPtr(OBRingSearch obj) {
@@ -21,15 +26,28 @@ namespace OpenBabel {
       Dispose();
     }
 
+    public virtual void Dispose() {
+      lock(this) {
+        if(swigCPtr.Handle != IntPtr.Zero) {
+          if(swigCMemOwn) {
+            swigCMemOwn = false;
+            openbabel_csharpPINVOKE.delete_OBRingSearch(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+        GC.SuppressFinalize(this);
+      }
+    }
+
     public void SortRings() {
-      openbabelcsharpPINVOKE.OBRingSearch_SortRings(swigCPtr);
+      openbabel_csharpPINVOKE.OBRingSearch_SortRings(swigCPtr);
     }
 
     /// <summary>
     /// arg0 is passed to native code unchanged.
     /// </summary>
     public void RemoveRedundant(int arg0) {
-      openbabelcsharpPINVOKE.OBRingSearch_RemoveRedundant(swigCPtr, arg0);
+      openbabel_csharpPINVOKE.OBRingSearch_RemoveRedundant(swigCPtr, arg0);
     }
 
     /// <summary>
@@ -37,8 +55,8 @@ namespace OpenBabel {
     /// exceptions right after the call.
     /// </summary>
     public void AddRingFromClosure(OBMol arg0, OBBond arg1) {
-      openbabelcsharpPINVOKE.OBRingSearch_AddRingFromClosure(swigCPtr, OBMol.getCPtr(arg0), OBBond.getCPtr(arg1));
-      if (openbabelcsharpPINVOKE.SWIGPendingException.Pending) throw openbabelcsharpPINVOKE.SWIGPendingException.Retrieve();
+      openbabel_csharpPINVOKE.OBRingSearch_AddRingFromClosure(swigCPtr, OBMol.getCPtr(arg0), OBBond.getCPtr(arg1));
+      if (openbabel_csharpPINVOKE.SWIGPendingException.Pending) throw openbabel_csharpPINVOKE.SWIGPendingException.Retrieve();
     }
 
     /// <summary>
@@ -46,13 +64,13 @@ namespace OpenBabel {
     /// exceptions are rethrown before the result is returned.
     /// </summary>
     public bool SaveUniqueRing(SWIGTYPE_p_std__dequeT_int_t arg0, SWIGTYPE_p_std__dequeT_int_t arg1) {
-      bool ret = openbabelcsharpPINVOKE.OBRingSearch_SaveUniqueRing(swigCPtr, SWIGTYPE_p_std__dequeT_int_t.getCPtr(arg0), SWIGTYPE_p_std__dequeT_int_t.getCPtr(arg1));
-      if (openbabelcsharpPINVOKE.SWIGPendingException.Pending) throw openbabelcsharpPINVOKE.SWIGPendingException.Retrieve();
+      bool ret = openbabel_csharpPINVOKE.OBRingSearch_SaveUniqueRing(swigCPtr, SWIGTYPE_p_std__dequeT_int_t.getCPtr(arg0), SWIGTYPE_p_std__dequeT_int_t.getCPtr(arg1));
+      if (openbabel_csharpPINVOKE.SWIGPendingException.Pending) throw openbabel_csharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public void WriteRings() {
-      openbabelcsharpPINVOKE.OBRingSearch_WriteRings(swigCPtr);
+      openbabel_csharpPINVOKE.OBRingSearch_WriteRings(swigCPtr);
     }
 
     /// <summary>
@@ -60,12 +78,12 @@ namespace OpenBabel {
     /// two calls never return the same managed reference.
     /// </summary>
     public SWIGTYPE_p_std__vectorT_OpenBabel__OBRing_p_t__iterator BeginRings() {
-      SWIGTYPE_p_std__vectorT_OpenBabel__OBRing_p_t__iterator ret = new SWIGTYPE_p_std__vectorT_OpenBabel__OBRing_p_t__iterator(openbabelcsharpPINVOKE.OBRingSearch_BeginRings(swigCPtr), true);
+      SWIGTYPE_p_std__vectorT_OpenBabel__OBRing_p_t__iterator ret = new SWIGTYPE_p_std__vectorT_OpenBabel__OBRing_p_t__iterator(openbabel_csharpPINVOKE.OBRingSearch_BeginRings(swigCPtr), true);
       return ret;
     }
 
     public SWIGTYPE_p_std__vectorT_OpenBabel__OBRing_p_t__iterator EndRings() {
-      SWIGTYPE_p_std__vectorT_OpenBabel__OBRing_p_t__iterator ret = new SWIGTYPE_p_std__vectorT_OpenBabel__OBRing_p_t__iterator(openbabelcsharpPINVOKE.OBRingSearch_EndRings(swigCPtr), true);
+      SWIGTYPE_p_std__vectorT_OpenBabel__OBRing_p_t__iterator ret = new SWIGTYPE_p_std__vectorT_OpenBabel__OBRing_p_t__iterator(openbabel_csharpPINVOKE.OBRingSearch_EndRings(swigCPtr), true);
       return ret;
     }
 

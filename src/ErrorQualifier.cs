@@ -1,0 +1,8 @@
+namespace OpenBabel {
+
+public enum ErrorQualifier {
+  always,
+  onceOnly
+}
+
+}

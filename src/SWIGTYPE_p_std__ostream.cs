@@ -1,0 +1,22 @@
+namespace OpenBabel {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_std__ostream {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_std__ostream(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_std__ostream() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_std__ostream obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
