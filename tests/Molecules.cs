@@ -11,7 +11,8 @@ namespace OpenBabel.Tests {
       return mol;
     }
 
-    // Six carbons 1-6 in a Kekulé ring, hydrogens 7-12 on them; with oxygen, O 7 replaces H on C1.
+    // Carbons 1-6 in a Kekulé ring with hydrogens 7-12 on them; as phenol, O 7 on C1, H 8-12 on C2-C6
+    // and H 13 on the oxygen.
     public static OBMol Benzene(bool phenol = false) {
       OBMol mol = Make(phenol ? new[] { 6, 6, 6, 6, 6, 6, 8, 1, 1, 1, 1, 1, 1 } : new[] { 6, 6, 6, 6, 6, 6, 1, 1, 1, 1, 1, 1 });
       for (int i = 1; i <= 6; i++) {
