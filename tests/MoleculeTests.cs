@@ -105,7 +105,8 @@ namespace OpenBabel.Tests {
       Assert.Equal(13, depth.Count);
       Assert.Equal(new[] { 1, 2, 2, 3, 4, 5 }, new uint[] { 7, 1, 13, 2, 3, 4 }.Select(i => depth[i]));
       Assert.Null(it.Current);
-      Assert.Equal(12, Count(new OBMolAtomBFSIter(Molecules.Benzene())));
+      OBMol benzene = Molecules.Benzene();
+      Assert.Equal(12, Count(new OBMolAtomBFSIter(benzene)));
     }
 
     static int Count<T>(IEnumerator<T> it) {
@@ -116,7 +117,8 @@ namespace OpenBabel.Tests {
 
     [Fact]
     public void DepthFirstWalkMeetsEachAtomOnceAndItsCopyGoesOnFromTheSamePlace() {
-      OBMolAtomDFSIter it = new OBMolAtomDFSIter(Molecules.Benzene(phenol: true), 2);
+      OBMol phenol = Molecules.Benzene(phenol: true);
+      OBMolAtomDFSIter it = new OBMolAtomDFSIter(phenol, 2);
       Assert.True(it.MoveNext());
       Assert.Equal(2u, it.Current.GetIdx());
       Assert.Contains(it.next().GetIdx(), new uint[] { 1, 3, 8 });
@@ -131,18 +133,20 @@ namespace OpenBabel.Tests {
 
     [Fact]
     public void BondWalkMeetsEveryBondOnce() {
-      OBMolBondIter it = new OBMolBondIter(Molecules.Benzene(phenol: true));
+      OBMol phenol = Molecules.Benzene(phenol: true), empty = new OBMol();
+      OBMolBondIter it = new OBMolBondIter(phenol);
       Assert.Equal(13, Count(new OBMolBondIter(it)));
       List<uint> bonds = new List<uint>();
       while (it.MoveNext()) bonds.Add(it.Current.GetIdx());
       Assert.Equal(Enumerable.Range(0, 13).Select(i => (uint)i), bonds.OrderBy(b => b));
-      Assert.Equal(0, Count(new OBMolBondIter(new OBMol())));
+      Assert.Equal(0, Count(new OBMolBondIter(empty)));
     }
 
     [Fact]
     public void PairWalkGivesTheAtomPairsMoreThanTwoBondsApart() {
       // 78 pairs of 13 atoms, less 13 bonded pairs and 19 pairs two bonds apart.
-      OBMolPairIter it = new OBMolPairIter(Molecules.Benzene(phenol: true));
+      OBMol phenol = Molecules.Benzene(phenol: true);
+      OBMolPairIter it = new OBMolPairIter(phenol);
       Assert.Equal(46, Count(new OBMolPairIter(it)));
       int n = 0;
       while (it.MoveNext()) {
@@ -184,7 +188,8 @@ namespace OpenBabel.Tests {
       List<uint> seen = new List<uint>();
       while (it.MoveNext()) seen.Add(it.Current.GetIdx());
       Assert.Equal(new uint[] { 0, 1, 2 }, seen);
-      Assert.Equal(0, Count(new OBResidueIter(new OBMol())));
+      OBMol empty = new OBMol();
+      Assert.Equal(0, Count(new OBResidueIter(empty)));
     }
 
     [Fact]
