@@ -42,7 +42,7 @@ namespace OpenBabel {
     }
 
     /// <summary>
-    /// v is an opaque handle. A null v reaches native code as a zero pointer.
+    /// v collects the matches. A null v reaches native code as a zero pointer.
     /// </summary>
     public void Match(VectorVecInt v, int bidx) {
       openbabel_csharpPINVOKE.OBSSMatch_Match__SWIG_0(swigCPtr, VectorVecInt.getCPtr(v), bidx);
