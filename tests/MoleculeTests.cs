@@ -8,7 +8,10 @@ namespace OpenBabel.Tests {
 
   public class MoleculeTests {
     static double Distance(OBAtom a, OBAtom b) {
-      OBVector3 u = a.GetVector(), v = b.GetVector();
+      return Distance(a.GetVector(), b.GetVector());
+    }
+
+    static double Distance(OBVector3 u, OBVector3 v) {
       return Math.Sqrt(Math.Pow(u.GetX() - v.GetX(), 2) + Math.Pow(u.GetY() - v.GetY(), 2) + Math.Pow(u.GetZ() - v.GetZ(), 2));
     }
 
@@ -52,8 +55,7 @@ namespace OpenBabel.Tests {
       new OBBuilder().Build(mol);
       OBAtom carbon = Atoms(mol)[0];
       OBVector3 at = carbon.GetVector(), v = OBBuilder.GetNewBondVector(carbon, 1.5);
-      double d = Math.Sqrt(Math.Pow(v.GetX() - at.GetX(), 2) + Math.Pow(v.GetY() - at.GetY(), 2) + Math.Pow(v.GetZ() - at.GetZ(), 2));
-      Assert.Equal(1.5, d, 6);
+      Assert.Equal(1.5, Distance(at, v), 6);
       OBVector3 w = OBBuilder.GetNewBondVector(carbon);
       Assert.NotEqual(at.GetX() + at.GetY() + at.GetZ(), w.GetX() + w.GetY() + w.GetZ());
     }
