@@ -39,8 +39,14 @@ GLUE OBGenericData *OBRingData_SWIGUpcast(OBRingData *p) { return p; }
 GLUE OBRingData *new_OBRingData__SWIG_0() { return new OBRingData(); }
 GLUE OBRingData *new_OBRingData__SWIG_1(OBRingData *src) { CHECK(src, nullptr); return new OBRingData(*src); }
 GLUE void delete_OBRingData(OBRingData *self) { delete self; }
-GLUE void OBRingData_SetData(OBRingData *self, std::vector<OBRing*> *vr) { CHECK(vr); self->SetData(*vr); }
-GLUE void OBRingData_PushBack(OBRingData *self, OBRing *r) { self->PushBack(r); }
+// The ring data deletes the rings it holds, so it is handed copies: the caller's rings stay the caller's.
+GLUE void OBRingData_SetData(OBRingData *self, std::vector<OBRing*> *vr) {
+  CHECK(vr);
+  std::vector<OBRing*> copies;
+  for (OBRing *r : *vr) copies.push_back(r ? new OBRing(*r) : r);
+  self->SetData(copies);
+}
+GLUE void OBRingData_PushBack(OBRingData *self, OBRing *r) { self->PushBack(r ? new OBRing(*r) : r); }
 GLUE std::vector<OBRing*> *OBRingData_GetData(OBRingData *self) { return &self->GetData(); }
 
 GLUE OBRingSearch *new_OBRingSearch() { return new OBRingSearch(); }

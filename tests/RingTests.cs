@@ -76,8 +76,6 @@ namespace OpenBabel.Tests {
     [Fact]
     public void RingDataGivesBackItsRings() {
       OBRing first = new OBRing(Path(1, 2, 3), 4), second = new OBRing(Path(1, 2, 3, 4), 5), third = new OBRing(Path(1, 2, 3, 4, 5), 6);
-      // The ring data deletes the rings it holds: their wrappers must not free them again.
-      foreach (OBRing r in new[] { first, second, third }) GC.SuppressFinalize(r);
       VectorpRing rings = new VectorpRing();
       rings.Add(first);
       rings.Add(second);
@@ -90,6 +88,10 @@ namespace OpenBabel.Tests {
       Assert.Equal(3, copy.GetData().Count);
       Assert.Equal(4u, copy.GetData()[1].Size());
       Assert.Throws<ArgumentNullException>(() => data.SetData(null));
+      // The data holds copies: freeing it and then the rings it was given frees each ring once.
+      copy.Dispose();
+      data.Dispose();
+      foreach (OBRing r in new[] { first, second, third }) r.Dispose();
     }
 
     [DllImport("libc")] static extern int dup(int fd);
