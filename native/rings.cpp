@@ -23,7 +23,7 @@ GLUE unsigned int OBRing_Size(OBRing *self) { return self->Size(); }
 GLUE unsigned int OBRing_PathSize(OBRing *self) { return self->PathSize(); }
 GLUE cbool OBRing_IsAromatic(OBRing *self) { return self->IsAromatic(); }
 GLUE void OBRing_SetType(OBRing *self, char *type) { self->SetType(type); }
-GLUE char *OBRing_GetRingType(OBRing *self) { return strdup(self->GetType()); }
+GLUE char *OBRing_GetRingType(OBRing *self) { return NewCString(self->GetType()); }
 GLUE unsigned int OBRing_GetRootAtom(OBRing *self) { return self->GetRootAtom(); }
 GLUE cbool OBRing_IsMember__SWIG_0(OBRing *self, OBAtom *a) { return self->IsMember(a); }
 GLUE cbool OBRing_IsMember__SWIG_1(OBRing *self, OBBond *b) { return self->IsMember(b); }

@@ -20,7 +20,6 @@ namespace OpenBabel {
     unsigned char _room[64];
   public:
     OBRandom(bool useSysRand = false);
-    int NextInt();
     double NextFloat();
   };
 
