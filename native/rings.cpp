@@ -5,11 +5,13 @@
 #include <openbabel/parsmart.h>
 #include "aromatic_steps.h"
 
-GLUE OBRing *new_OBRing__SWIG_0() { return new OBRing(); }
-GLUE OBRing *new_OBRing__SWIG_1(std::vector<int> *path, int size) { CHECK(path, nullptr); return new OBRing(*path, size); }
+// 3.1.1's constructors leave the parent, and some the type, unset: a ring made here starts with neither.
+static OBRing *Unset(OBRing *r) { char none[] = ""; r->SetParent(nullptr); r->SetType(none); return r; }
+GLUE OBRing *new_OBRing__SWIG_0() { return Unset(new OBRing()); }
+GLUE OBRing *new_OBRing__SWIG_1(std::vector<int> *path, int size) { CHECK(path, nullptr); return Unset(new OBRing(*path, size)); }
 GLUE OBRing *new_OBRing__SWIG_2(std::vector<int> *path, OBBitVec *set) {
   CHECK(path, nullptr); CHECK(set, nullptr);
-  return new OBRing(*path, *set);
+  return Unset(new OBRing(*path, *set));
 }
 GLUE OBRing *new_OBRing__SWIG_3(OBRing *src) { CHECK(src, nullptr); return new OBRing(*src); }
 GLUE void delete_OBRing(OBRing *self) { delete self; }

@@ -54,6 +54,16 @@ namespace OpenBabel.Tests {
       OBRing fromSet = new OBRing(Path(2), set);
       Assert.True(fromSet._pathset.BitIsSet(2));
       Assert.Equal(0u, new OBRing().Size());
+      // A ring made where a freed one stood has neither its parent nor its type.
+      foreach (Func<OBRing> make in new Func<OBRing>[] { () => new OBRing(), () => new OBRing(Path(1, 2, 3), 4), () => new OBRing(Path(2), set) }) {
+        OBRing used = new OBRing(Path(1, 2, 3), 4);
+        used.SetParent(pyridine);
+        used.SetType("stale");
+        used.Dispose();
+        OBRing fresh = make();
+        Assert.Null(fresh.GetParent());
+        Assert.Equal("", fresh.GetRingType());
+      }
     }
 
     [Fact]
